@@ -1,0 +1,24 @@
+namespace WPF.CustomCommands
+{
+    public class ProductModel
+    {
+        private int _iD;
+        public int ID
+        {
+            get { return _iD; }
+            set { _iD = value; }
+        }
+        private string _name;
+        public string Name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        private double _price;
+        public double Price
+        {
+            get { return _price; }
+            set { _price = value; }
+        }
+    }
+}
