@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Linq;
 using System.Windows;
-using Telerik.Windows.Data;
 using WPFMVVMPrism;
 
 namespace WPF.CustomCommands
