@@ -15,12 +15,15 @@ namespace WPF.CustomCommands.Tests
         }
 
         [Fact]
-        public void AddOrderCommandExecutesOnlyOnAProduct()
+        public void OrderCommandsExecuteOnlyOnAProduct()
         {
             var viewModel = new ViewModel();
-            Assert.True(viewModel.AddOrderCommand.CanExecute(new ProductModel()));
-            Assert.False(viewModel.AddOrderCommand.CanExecute(null));
-            Assert.False(viewModel.AddOrderCommand.CanExecute(viewModel));
+            foreach (var command in new[] { viewModel.AddOrderCommand, viewModel.EditOrderCommand })
+            {
+                Assert.True(command.CanExecute(new ProductModel()));
+                Assert.False(command.CanExecute(null));
+                Assert.False(command.CanExecute(viewModel));
+            }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace WPF.CustomCommands
         {
             get
             {
-                return _editOrderCommand ?? (_editOrderCommand = new RelayCommand(param => EditOrder(param)));
+                return _editOrderCommand ?? (_editOrderCommand = new RelayCommand(param => EditOrder(param), param => OrderCommandsCanExecute(param)));
             }
 
         }
