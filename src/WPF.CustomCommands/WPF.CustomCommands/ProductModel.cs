@@ -2,11 +2,11 @@ namespace WPF.CustomCommands
 {
     public class ProductModel
     {
-        private int _iD;
+        private int _id;
         public int ID
         {
-            get { return _iD; }
-            set { _iD = value; }
+            get { return _id; }
+            set { _id = value; }
         }
         private string _name;
         public string Name
