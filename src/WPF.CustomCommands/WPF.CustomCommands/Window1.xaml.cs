@@ -44,7 +44,7 @@ namespace WPF.CustomCommands
 
         private void RGV_PreviewMouseRightButtonDown(object sender, MouseButtonEventArgs e)
         {
-            var sourceGrid = ((RadGridView)sender);
+            var sourceGrid = (RadGridView)sender;
             var dependencyObj = e.OriginalSource as FrameworkElement;
             if (dependencyObj != null)
             {
